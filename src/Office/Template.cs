@@ -1,0 +1,9 @@
+namespace PrinoVex.Office
+{
+    /// <summary>
+    /// Empty internal class with no members.
+    /// </summary>
+    internal class Template
+    {
+    }
+}
