@@ -1,11 +1,9 @@
 using PrinoVex.Office.ConfigurationSettings;
 using PrinoVex.Office.IOffice;
+using PrinoVex.OfficeFactory;
 
 namespace PrinoVex.Office.Factory
 {
-    using global::PrinoVex.Office;
-    using global::PrinoVex.OfficeFactory;
-
     public class OfficeReaderFactory : IOfficeFactory
     {
         /// <summary>
